@@ -1,0 +1,6 @@
+namespace DataSet {
+    public interface IComputerPlayerModel {
+        void CreateModel();
+        BusinessTier.TComputerPlayer[] GetCompterPlayers();
+    }
+}

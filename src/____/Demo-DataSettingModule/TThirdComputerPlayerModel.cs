@@ -1,0 +1,459 @@
+using BusinessTier;
+using DataSet;
+
+namespace DataSet
+{
+    public class TThirdComputerPlayerModel:IComputerPlayerModel
+    {
+        TComputerPlayer[] m_computerPlayers;
+       
+        //建立模型
+        public void CreateModel()
+        {
+            //模拟真实的数据源
+              m_computerPlayers = new TComputerPlayer[5];
+            int[,]  PlayerStatScore=new int[6,5];
+            int[,]  PlayerMissStat=new int[6,5];
+            bool[]  GetFightingValue=new bool[7];
+            string[] TicketResult=new string[7];
+           
+            PlayerStatScore[0,0] =5                          ;                            
+            PlayerStatScore[1,0] =4                          ;
+            PlayerStatScore[2,0] =3                          ;
+            PlayerStatScore[3,0] =2                          ;
+            PlayerStatScore[4,0] =2                          ;
+            PlayerStatScore[5,0] =4                          ;
+            PlayerStatScore[0,1] =0                          ;                            
+            PlayerStatScore[1,1] =12                         ;
+            PlayerStatScore[2,1] =22                         ;
+            PlayerStatScore[3,1] =22                         ;
+            PlayerStatScore[4,1] =22                         ;
+            PlayerStatScore[5,1] =11                         ;
+            PlayerStatScore[0,2] =0                          ;                            
+            PlayerStatScore[1,2] =0                          ;
+            PlayerStatScore[2,2] =11                         ;
+            PlayerStatScore[3,2] =22                         ;
+            PlayerStatScore[4,2] =22                         ;
+            PlayerStatScore[5,2] =22                         ;
+            PlayerStatScore[0,3] =0                          ;                            
+            PlayerStatScore[1,3] =0                          ;
+            PlayerStatScore[2,3] =0                          ;
+            PlayerStatScore[3,3] =0                          ;
+            PlayerStatScore[4,3] =0                          ;
+            PlayerStatScore[5,3] =0                          ;
+            PlayerStatScore[0,4] =0                          ;                            
+            PlayerStatScore[1,4] =0                          ;
+            PlayerStatScore[2,4] =0                          ;
+            PlayerStatScore[3,4] =0                          ;
+            PlayerStatScore[4,4] =0                          ;
+            PlayerStatScore[5,4] =0                          ;
+            
+            PlayerMissStat[0,0]  =1                        ;     
+            PlayerMissStat[1,0]  =1                        ;
+            PlayerMissStat[2,0]  =1                        ;
+            PlayerMissStat[3,0]  =2                        ;
+            PlayerMissStat[4,0]  =2                        ;
+            PlayerMissStat[5,0]  =3                        ;
+            PlayerMissStat[0,1]  =0                        ;     
+            PlayerMissStat[1,1]  =2                        ;
+            PlayerMissStat[2,1]  =2                        ;
+            PlayerMissStat[3,1]  =2                        ;
+            PlayerMissStat[4,1]  =1                        ;
+            PlayerMissStat[5,1]  =1                        ;
+            PlayerMissStat[0,2]  =0                        ;     
+            PlayerMissStat[1,2]  =0                        ;
+            PlayerMissStat[2,2]  =2                        ;
+            PlayerMissStat[3,2]  =2                        ;
+            PlayerMissStat[4,2]  =2                        ;
+            PlayerMissStat[5,2]  =2                        ;
+            PlayerMissStat[0,3]  =0                        ;     
+            PlayerMissStat[1,3]  =0                        ;
+            PlayerMissStat[2,3]  =0                        ;
+            PlayerMissStat[3,3]  =0                        ;
+            PlayerMissStat[4,3]  =0                        ;
+            PlayerMissStat[5,3]  =0                        ;
+            PlayerMissStat[0,4]  =0                        ;     
+            PlayerMissStat[1,4]  =0                        ;
+            PlayerMissStat[2,4]  =0                        ;
+            PlayerMissStat[3,4]  =0                        ;
+            PlayerMissStat[4,4]  =0                        ;
+            PlayerMissStat[5,4]  =0                        ;
+       
+
+            GetFightingValue[0]       =true;                           
+            GetFightingValue[1]       =true;
+            GetFightingValue[2]       =true;
+            GetFightingValue[3]       =true;
+            GetFightingValue[4]       =true;
+            GetFightingValue[5]       =true;
+            GetFightingValue[6]       =true;
+           
+            TicketResult[0]=  "46/-17"; 
+            TicketResult[1]=  "17/-29"; 
+            TicketResult[2]=  "25/ 8" ; 
+            TicketResult[3]=  "58/33" ; 
+            TicketResult[4]=  "69/11" ; 
+            TicketResult[5]=  "66/-3" ; 
+            TicketResult[6]=  "171.60";
+            m_computerPlayers[0]=new TComputerPlayer("深圳能源",0,PlayerStatScore,
+                                                 PlayerMissStat,GetFightingValue,
+                                                 TicketResult);
+				  	 int [,] CareerRecord=new int[6,5];
+            int [,] VictoryCareerRecord=new int[6,5];  
+            bool[] GetPowerTakedValue=new bool[7];   
+            string[] PlayResult=new string[7];       
+      
+           
+            CareerRecord[0,0] =10                          ;                            
+            CareerRecord[1,0] =22                          ;
+            CareerRecord[2,0] =22                          ;
+            CareerRecord[3,0] =22                          ;
+            CareerRecord[4,0] =22                          ;
+            CareerRecord[5,0] =22                          ;
+            CareerRecord[0,1] =0                          ;                            
+            CareerRecord[1,1] =1                          ;
+            CareerRecord[2,1] =1                          ;
+            CareerRecord[3,1] =1                          ;
+            CareerRecord[4,1] =1                          ;
+            CareerRecord[5,1] =1                          ;
+            CareerRecord[0,2] =0                          ;                            
+            CareerRecord[1,2] =0                          ;
+            CareerRecord[2,2] =3                          ;
+            CareerRecord[3,2] =2                          ;
+            CareerRecord[4,2] =13                         ;
+            CareerRecord[5,2] =9                          ;
+            CareerRecord[0,3] =0                          ;                            
+            CareerRecord[1,3] =0                          ;
+            CareerRecord[2,3] =0                          ;
+            CareerRecord[3,3] =1                          ;
+            CareerRecord[4,3] =0                          ;
+            CareerRecord[5,3] =0                          ;
+            CareerRecord[0,4] =0                          ;                            
+            CareerRecord[1,4] =0                          ;
+            CareerRecord[2,4] =0                          ;
+            CareerRecord[3,4] =0                          ;
+            CareerRecord[4,4] =0                          ;
+            CareerRecord[5,4] =0                          ;
+            
+            VictoryCareerRecord[0,0]  	 =1                        ;
+            VictoryCareerRecord[1,0]   =1                        ;
+            VictoryCareerRecord[2,0]   =1                        ;
+            VictoryCareerRecord[3,0]   =1                        ;
+            VictoryCareerRecord[4,0]   =2                        ;
+            VictoryCareerRecord[5,0]   =1                        ;
+            VictoryCareerRecord[0,1]   =0                        ;
+            VictoryCareerRecord[1,1]   =0                        ;
+            VictoryCareerRecord[2,1]   =0                        ;
+            VictoryCareerRecord[3,1]   =0                        ;
+            VictoryCareerRecord[4,1]   =0                        ;
+            VictoryCareerRecord[5,1]   =1                        ;
+            VictoryCareerRecord[0,2]   =0                        ;
+            VictoryCareerRecord[1,2]   =0                        ;
+            VictoryCareerRecord[2,2]   =2                        ;
+            VictoryCareerRecord[3,2]   =1                        ;
+            VictoryCareerRecord[4,2]   =4                        ;
+            VictoryCareerRecord[5,2]   =3                        ;
+            VictoryCareerRecord[0,3]   =0                        ;
+            VictoryCareerRecord[1,3]   =0                        ;
+            VictoryCareerRecord[2,3]   =0                        ;
+            VictoryCareerRecord[3,3]   =1                        ;
+            VictoryCareerRecord[4,3]   =0                        ;
+            VictoryCareerRecord[5,3]   =0                        ;
+            VictoryCareerRecord[0,4]   =0                        ;
+            VictoryCareerRecord[1,4]   =0                        ;
+            VictoryCareerRecord[2,4]   =0                        ;
+            VictoryCareerRecord[3,4]   =0                        ;
+            VictoryCareerRecord[4,4]   =0                        ;
+            VictoryCareerRecord[5,4]   =0                        ;
+			  	
+            for(int i=0;i<GetPowerTakedValue.Length;i++)
+	   	    {     
+			  	 GetPowerTakedValue[i]       =true;		 
+			    }
+
+				  PlayResult[0]=   "43/-20"; 
+					PlayResult[1]=   "29/-14"; 
+					PlayResult[2]=   "35/6"; 
+					PlayResult[3]=   "14/-21"; 
+					PlayResult[4]=   "22/8"; 
+					PlayResult[5]=   "48/26"; 
+					PlayResult[6]=   "112.80";
+                                  
+			m_computerPlayers[1]=new TComputerPlayer("深南电A",1,CareerRecord,
+                                          VictoryCareerRecord,GetPowerTakedValue,
+                                          PlayResult);
+
+
+					int[,] EighthPlayerStatScore=new int[6,5];
+			    int[,] EighthPlayerMissStat=new int[6,5];
+			    bool[] EighthGetFightingValue=new bool[7];
+			    string[] EighthTicketResult=new string[7];
+
+					EighthPlayerStatScore[0,0] =4                          ;                            
+			    EighthPlayerStatScore[1,0] =10                          ;
+			    EighthPlayerStatScore[2,0] =10                         ;
+			    EighthPlayerStatScore[3,0] =2                          ;
+			    EighthPlayerStatScore[4,0] =2                          ;
+			    EighthPlayerStatScore[5,0] =1                          ;
+			    EighthPlayerStatScore[0,1] =0                          ;                            
+			    EighthPlayerStatScore[1,1] =10                          ;
+			    EighthPlayerStatScore[2,1] =2                          ;
+			    EighthPlayerStatScore[3,1] =1                          ;
+			    EighthPlayerStatScore[4,1] =3                          ;
+			    EighthPlayerStatScore[5,1] =3                          ;
+			    EighthPlayerStatScore[0,2] =0                          ;                            
+			    EighthPlayerStatScore[1,2] =0                          ;
+			    EighthPlayerStatScore[2,2] =10                         ;
+			    EighthPlayerStatScore[3,2] =1                          ;
+			    EighthPlayerStatScore[4,2] =1                          ;
+			    EighthPlayerStatScore[5,2] =1                          ;
+			    EighthPlayerStatScore[0,3] =0                          ;                            
+			    EighthPlayerStatScore[1,3] =0                          ;
+			    EighthPlayerStatScore[2,3] =0                          ;
+			    EighthPlayerStatScore[3,3] =0                          ;
+			    EighthPlayerStatScore[4,3] =0                          ;
+			    EighthPlayerStatScore[5,3] =0                          ;
+			    EighthPlayerStatScore[0,4] =0                          ;                            
+			    EighthPlayerStatScore[1,4] =0                          ;
+			    EighthPlayerStatScore[2,4] =0                          ;
+			    EighthPlayerStatScore[3,4] =0                          ;
+			    EighthPlayerStatScore[4,4] =0                          ;
+			    EighthPlayerStatScore[5,4] =0                          ;
+			    
+			    EighthPlayerMissStat[0,0]  =1                        ;     
+			    EighthPlayerMissStat[1,0]  =1                        ;
+			    EighthPlayerMissStat[2,0]  =2                        ;
+			    EighthPlayerMissStat[3,0]  =2                        ;
+			    EighthPlayerMissStat[4,0]  =2                        ;
+			    EighthPlayerMissStat[5,0]  =1                        ;
+			    EighthPlayerMissStat[0,1]  =0                        ;     
+			    EighthPlayerMissStat[1,1]  =2                        ;
+			    EighthPlayerMissStat[2,1]  =2                        ;
+			    EighthPlayerMissStat[3,1]  =1                        ;
+			    EighthPlayerMissStat[4,1]  =2                        ;
+			    EighthPlayerMissStat[5,1]  =1                        ;
+			    EighthPlayerMissStat[0,2]  =0                        ;     
+			    EighthPlayerMissStat[1,2]  =0                        ;
+			    EighthPlayerMissStat[2,2]  =2                        ;
+			    EighthPlayerMissStat[3,2]  =1                        ;
+			    EighthPlayerMissStat[4,2]  =1                        ;
+			    EighthPlayerMissStat[5,2]  =1                        ;
+			    EighthPlayerMissStat[0,3]  =0                        ;     
+			    EighthPlayerMissStat[1,3]  =0                        ;
+			    EighthPlayerMissStat[2,3]  =0                        ;
+			    EighthPlayerMissStat[3,3]  =0                        ;
+			    EighthPlayerMissStat[4,3]  =0                        ;
+			    EighthPlayerMissStat[5,3]  =0                        ;
+			    EighthPlayerMissStat[0,4]  =0                        ;     
+			    EighthPlayerMissStat[1,4]  =0                        ;
+			    EighthPlayerMissStat[2,4]  =0                        ;
+			    EighthPlayerMissStat[3,4]  =0                        ;
+			    EighthPlayerMissStat[4,4]  =0                        ;
+			    EighthPlayerMissStat[5,4]  =0                        ;
+			    
+
+			    EighthGetFightingValue[0]       =true;                           
+			    EighthGetFightingValue[1]       =true;
+			    EighthGetFightingValue[2]       =true;
+			    EighthGetFightingValue[3]       =true;
+			    EighthGetFightingValue[4]       =true;
+			    EighthGetFightingValue[5]       =true;
+			    EighthGetFightingValue[6]       =true;
+			   
+			    EighthTicketResult[0]=  "49/-14"; 
+			    EighthTicketResult[1]=  "18/-31" ; 
+			    EighthTicketResult[2]=  "17/-1"   ; 
+			    EighthTicketResult[3]=  "16/-1"  ; 
+			    EighthTicketResult[4]=  "33/17" ; 
+			    EighthTicketResult[5]=  "32/-1" ; 
+			    EighthTicketResult[6]=  "70.4";
+
+           m_computerPlayers[2]=new TComputerPlayer("穗恒运A",2,EighthPlayerStatScore,
+                              EighthPlayerMissStat,EighthGetFightingValue,
+                              EighthTicketResult);
+
+					int[,] SeventhPlayerStatScore=new int[6,5];
+			    int[,] SeventhPlayerMissStat=new int[6,5];
+			    bool[] SeventhGetFightingValue=new bool[7];
+			    string[] SeventhTicketResult=new string[7];
+
+					SeventhPlayerStatScore[0,0] =8                          ;                            
+			    SeventhPlayerStatScore[1,0] =1                          ;
+			    SeventhPlayerStatScore[2,0] =2                          ;
+			    SeventhPlayerStatScore[3,0] =2                          ;
+			    SeventhPlayerStatScore[4,0] =0                          ;
+			    SeventhPlayerStatScore[5,0] =0                          ;
+			    SeventhPlayerStatScore[0,1] =0                          ;                            
+			    SeventhPlayerStatScore[1,1] =2                          ;
+			    SeventhPlayerStatScore[2,1] =1                          ;
+			    SeventhPlayerStatScore[3,1] =1                          ;
+			    SeventhPlayerStatScore[4,1] =0                          ;
+			    SeventhPlayerStatScore[5,1] =0                          ;
+			    SeventhPlayerStatScore[0,2] =0                          ;                            
+			    SeventhPlayerStatScore[1,2] =0                          ;
+			    SeventhPlayerStatScore[2,2] =1                          ;
+			    SeventhPlayerStatScore[3,2] =2                          ;
+			    SeventhPlayerStatScore[4,2] =0                          ;
+			    SeventhPlayerStatScore[5,2] =0                          ;
+			    SeventhPlayerStatScore[0,3] =0                          ;                            
+			    SeventhPlayerStatScore[1,3] =0                          ;
+			    SeventhPlayerStatScore[2,3] =0                          ;
+			    SeventhPlayerStatScore[3,3] =3                          ;
+			    SeventhPlayerStatScore[4,3] =22                         ;
+			    SeventhPlayerStatScore[5,3] =22                         ;
+			    SeventhPlayerStatScore[0,4] =0                          ;                            
+			    SeventhPlayerStatScore[1,4] =0                          ;
+			    SeventhPlayerStatScore[2,4] =0                          ;
+			    SeventhPlayerStatScore[3,4] =0                          ;
+			    SeventhPlayerStatScore[4,4] =0                          ;
+			    SeventhPlayerStatScore[5,4] =0                          ;
+			    
+			    SeventhPlayerMissStat[0,0]  =1                        ;     
+			    SeventhPlayerMissStat[1,0]  =1                        ;
+			    SeventhPlayerMissStat[2,0]  =2                        ;
+			    SeventhPlayerMissStat[3,0]  =2                        ;
+			    SeventhPlayerMissStat[4,0]  =0                        ;
+			    SeventhPlayerMissStat[5,0]  =0                        ;
+			    SeventhPlayerMissStat[0,1]  =0                        ;     
+			    SeventhPlayerMissStat[1,1]  =1                        ;
+			    SeventhPlayerMissStat[2,1]  =1                        ;
+			    SeventhPlayerMissStat[3,1]  =1                        ;
+			    SeventhPlayerMissStat[4,1]  =0                        ;
+			    SeventhPlayerMissStat[5,1]  =0                        ;
+			    SeventhPlayerMissStat[0,2]  =0                        ;     
+			    SeventhPlayerMissStat[1,2]  =0                        ;
+			    SeventhPlayerMissStat[2,2]  =1                        ;
+			    SeventhPlayerMissStat[3,2]  =1                        ;
+			    SeventhPlayerMissStat[4,2]  =0                        ;
+			    SeventhPlayerMissStat[5,2]  =0                        ;
+			    SeventhPlayerMissStat[0,3]  =0                        ;     
+			    SeventhPlayerMissStat[1,3]  =0                        ;
+			    SeventhPlayerMissStat[2,3]  =0                        ;
+			    SeventhPlayerMissStat[3,3]  =1                        ;
+			    SeventhPlayerMissStat[4,3]  =3                        ;
+			    SeventhPlayerMissStat[5,3]  =3                        ;
+			    SeventhPlayerMissStat[0,4]  =0                        ;     
+			    SeventhPlayerMissStat[1,4]  =0                        ;
+			    SeventhPlayerMissStat[2,4]  =0                        ;
+			    SeventhPlayerMissStat[3,4]  =0                        ;
+			    SeventhPlayerMissStat[4,4]  =0                        ;
+			    SeventhPlayerMissStat[5,4]  =0                        ;
+			    
+
+			    SeventhGetFightingValue[0]       =true;                           
+			    SeventhGetFightingValue[1]       =true;
+			    SeventhGetFightingValue[2]       =true;
+			    SeventhGetFightingValue[3]       =true;
+			    SeventhGetFightingValue[4]       =true;
+			    SeventhGetFightingValue[5]       =true;
+			    SeventhGetFightingValue[6]       =true;
+			   
+			    SeventhTicketResult[0]=  "40/-23"; 
+			    SeventhTicketResult[1]=  "25/-15"; 
+			    SeventhTicketResult[2]=  "18/-7" ; 
+			    SeventhTicketResult[3]=  "17/-1" ; 
+			    SeventhTicketResult[4]=  "24/7"  ; 
+			    SeventhTicketResult[5]=  "35/11"  ; 
+			    SeventhTicketResult[6]=  "91" ;
+
+          m_computerPlayers[3]=new TComputerPlayer("汕电力A",3,SeventhPlayerStatScore,
+                           SeventhPlayerMissStat,SeventhGetFightingValue,
+                         SeventhTicketResult);
+
+
+					int[,] FirstPlayerStatScore=new int[6,5];
+			    int[,] FirstPlayerMissStat=new int[6,5];
+			    bool[] FirstGetFightingValue=new bool[7];
+			    string[] FirstTicketResult=new string[7];
+
+					FirstPlayerStatScore[0,0] =1                          ;                            
+			    FirstPlayerStatScore[1,0] =11                          ;
+			    FirstPlayerStatScore[2,0] =8                          ;
+			    FirstPlayerStatScore[3,0] =13                          ;
+			    FirstPlayerStatScore[4,0] =8                          ;
+			    FirstPlayerStatScore[5,0] =11                          ;
+			    FirstPlayerStatScore[0,1] =0                          ;                            
+			    FirstPlayerStatScore[1,1] =3                          ;
+			    FirstPlayerStatScore[2,1] =1                          ;
+			    FirstPlayerStatScore[3,1] =1                          ;
+			    FirstPlayerStatScore[4,1] =1                          ;
+			    FirstPlayerStatScore[5,1] =5                          ;
+			    FirstPlayerStatScore[0,2] =0                          ;                            
+			    FirstPlayerStatScore[1,2] =0                          ;
+			    FirstPlayerStatScore[2,2] =2                          ;
+			    FirstPlayerStatScore[3,2] =0                          ;
+			    FirstPlayerStatScore[4,2] =0                          ;
+			    FirstPlayerStatScore[5,2] =0                          ;
+			    FirstPlayerStatScore[0,3] =0                          ;                            
+			    FirstPlayerStatScore[1,3] =0                          ;
+			    FirstPlayerStatScore[2,3] =0                          ;
+			    FirstPlayerStatScore[3,3] =1                          ;
+			    FirstPlayerStatScore[4,3] =1                          ;
+			    FirstPlayerStatScore[5,3] =7                          ;
+			    FirstPlayerStatScore[0,4] =0                          ;                            
+			    FirstPlayerStatScore[1,4] =0                          ;
+			    FirstPlayerStatScore[2,4] =0                          ;
+			    FirstPlayerStatScore[3,4] =0                          ;
+			    FirstPlayerStatScore[4,4] =0                          ;
+			    FirstPlayerStatScore[5,4] =0                          ;
+			    
+			    FirstPlayerMissStat[0,0]  =1                        ;     
+			    FirstPlayerMissStat[1,0]  =2                        ;
+			    FirstPlayerMissStat[2,0]  =2                        ;
+			    FirstPlayerMissStat[3,0]  =4                        ;
+			    FirstPlayerMissStat[4,0]  =2                        ;
+			    FirstPlayerMissStat[5,0]  =3                        ;
+			    FirstPlayerMissStat[0,1]  =0                        ;     
+			    FirstPlayerMissStat[1,1]  =2                        ;
+			    FirstPlayerMissStat[2,1]  =1                        ;
+			    FirstPlayerMissStat[3,1]  =1                        ;
+			    FirstPlayerMissStat[4,1]  =1                        ;
+			    FirstPlayerMissStat[5,1]  =2                        ;
+			    FirstPlayerMissStat[0,2]  =0                        ;     
+			    FirstPlayerMissStat[1,2]  =0                        ;
+			    FirstPlayerMissStat[2,2]  =1                        ;
+			    FirstPlayerMissStat[3,2]  =0                        ;
+			    FirstPlayerMissStat[4,2]  =0                        ;
+			    FirstPlayerMissStat[5,2]  =0                        ;
+			    FirstPlayerMissStat[0,3]  =0                        ;     
+			    FirstPlayerMissStat[1,3]  =0                        ;
+			    FirstPlayerMissStat[2,3]  =0                        ;
+			    FirstPlayerMissStat[3,3]  =1                        ;
+			    FirstPlayerMissStat[4,3]  =1                        ;
+			    FirstPlayerMissStat[5,3]  =3                        ;
+			    FirstPlayerMissStat[0,4]  =0                        ;     
+			    FirstPlayerMissStat[1,4]  =0                        ;
+			    FirstPlayerMissStat[2,4]  =0                        ;
+			    FirstPlayerMissStat[3,4]  =0                        ;
+			    FirstPlayerMissStat[4,4]  =0                        ;
+			    FirstPlayerMissStat[5,4]  =0                        ;
+			    
+
+			    FirstGetFightingValue[0]       =true;                           
+			    FirstGetFightingValue[1]       =true;
+			    FirstGetFightingValue[2]       =true;
+			    FirstGetFightingValue[3]       =true;
+			    FirstGetFightingValue[4]       =true;
+			    FirstGetFightingValue[5]       =true;
+			    FirstGetFightingValue[6]       =true;
+			   
+			    FirstTicketResult[0]=  "45/-18"; 
+			    FirstTicketResult[1]=  "23/-22"; 
+			    FirstTicketResult[2]=  "9/-14"     ; 
+			    FirstTicketResult[3]=  "20/11"     ; 
+			    FirstTicketResult[4]=  "14/-6"     ; 
+			    FirstTicketResult[5]=  "46/32"     ; 
+			    FirstTicketResult[6]=  "131.1"  ;
+
+			    m_computerPlayers[4]=new TComputerPlayer("粤电力A",4,FirstPlayerStatScore,
+                                        FirstPlayerMissStat,FirstGetFightingValue,
+                                       FirstTicketResult);
+			   
+        }
+        public TComputerPlayer[] GetCompterPlayers()
+        {
+            return m_computerPlayers;
+
+        }
+    }
+}
