@@ -4,7 +4,7 @@ namespace DataSet
 	/// TFourteenComputerPlayerModel 的摘要说明。
 	/// 模拟14家公司的算法结果。
 	/// </summary>
-	public class TFourteenComputerPlayerModel : BusinessTier.IComputerPlayerModel
+	public class TFourteenComputerPlayerModel : IComputerPlayerModel
 	{
 		private BusinessTier.TComputerPlayer[] m_computerPlayers;
 

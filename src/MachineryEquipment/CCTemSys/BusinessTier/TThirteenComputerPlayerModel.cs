@@ -4,7 +4,7 @@ namespace DataSet
 	/// TThirteenComputerPlayerModel 的摘要说明。
 	/// 模拟13家公司的算法结果。
 	/// </summary>
-	public class TThirteenComputerPlayerModel : BusinessTier.IComputerPlayerModel
+	public class TThirteenComputerPlayerModel : IComputerPlayerModel
 	{
 
 		private BusinessTier.TComputerPlayer[] m_computerPlayers;
