@@ -582,17 +582,17 @@ namespace DataSet
                 //当前年，指定市场没有开放
                 throw new System.Exception(year.ToString() + market + "市场没有开放！");
             }
-            TOrder[] orders2 = new TOrder[k];
+            TOrder[] orders = new TOrder[k];
             k = 0;
             for (int i = 0; i < m_AllOrders.Length; i++)
             {
                 if (m_AllOrders[i].Year == year && m_AllOrders[i].Market == market)
                 {
-                    orders2[k] = m_AllOrders[i];
+                    orders[k] = m_AllOrders[i];
                     k++;
                 }
             }
-            return orders2;
+            return orders;
         }
     }
 }
