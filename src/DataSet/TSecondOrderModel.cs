@@ -1006,7 +1006,7 @@ namespace DataSet
 			}
 			if (iSum==0)
 			{
-				throw new Exception(year.ToString()+""+market+"市场没有开放！");
+				throw new Exception(year.ToString()+market+"市场没有开放！");
 			}
 
 			//初始化合法订单数组
